@@ -26,6 +26,7 @@ namespace Tests
         [InlineData("42", "token", true)]
         [InlineData("42", "", false)]
         [InlineData("", "token", false)]
+        [InlineData(null, null, false)]
         public void IsLoggedInNeedsUserIdAndAccessToken(string userId, string accessToken, bool expected)
         {
             var facebook = new Facebook { UserId = userId, AccessToken = accessToken };

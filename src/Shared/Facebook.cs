@@ -40,9 +40,8 @@ namespace TelroNo.Facebook.Shared
         {
             get
             {
-                // Throws if AccessToken or UserId is still null, since nothing here gives them a
-                // default value; both must be non-empty to count as logged in.
-                return AccessToken.Length > 0 && UserId.Length > 0;
+                // Both must be non-empty to count as logged in; null, as on a fresh client, counts as empty.
+                return !string.IsNullOrEmpty(AccessToken) && !string.IsNullOrEmpty(UserId);
             }
             // Assignments are discarded, so the value always comes from AccessToken and UserId.
             protected set
